@@ -1,0 +1,43 @@
+using System;
+using Resto.Front.Api;
+using Serilog.Core;
+using Serilog.Events;
+using PluginContext = Resto.Front.Api.PluginContext;
+
+namespace Plugin.Extension.LogEventSinks
+{
+    public class IikoSink : ILogEventSink
+    {
+        private readonly IFormatProvider _formatProvider;
+
+        public IikoSink(IFormatProvider formatProvider)
+        {
+            _formatProvider = formatProvider;
+        }
+
+        public void Emit(LogEvent logEvent)
+        {
+            var message = logEvent.RenderMessage(_formatProvider);
+
+            // Only Error keeps its level and exception; Fatal falls to the warning branch, and
+            // exceptions on other levels are dropped.
+            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            {
+                PluginContext.Log.Error(message, logEvent.Exception);
+            }
+            else if (logEvent.Level == LogEventLevel.Error)
+            {
+                PluginContext.Log.Error(message);
+            }
+            else if (logEvent.Level == LogEventLevel.Information)
+            {
+                // Verbose, Debug, Warning and Fatal all end here as warnings.
+                PluginContext.Log.Info(message);
+            }
+            else
+            {
+                PluginContext.Log.Warn(message);
+            }
+        }
+    }
+}
