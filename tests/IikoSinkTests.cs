@@ -26,5 +26,16 @@ namespace Plugin.Extension.Tests
                 .Information("Sum {Value}", 1.5);
             Assert.Equal(new[] { "Info Sum 1,5" }, _entries);
         }
+
+        [Fact]
+        public void EachLevelReachesMatchingHostLogMember()
+        {
+            var logger = new LoggerConfiguration().MinimumLevel.Verbose().WriteTo.IikoSink().CreateLogger();
+            logger.Debug("d");
+            logger.Warning("w");
+            logger.Error("e");
+            logger.Fatal(new Exception("disk full"), "f");
+            Assert.Equal(new[] { "Info d", "Warn w", "Error e", "Error f disk full" }, _entries);
+        }
     }
 }

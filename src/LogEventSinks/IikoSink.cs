@@ -19,19 +19,17 @@ namespace Plugin.Extension.LogEventSinks
         {
             var message = logEvent.RenderMessage(_formatProvider);
 
-            // Only Error keeps its level and exception; Fatal falls to the warning branch, and
-            // exceptions on other levels are dropped.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Error and Fatal keep their exception; exceptions on other levels are dropped.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             }
-            else if (logEvent.Level == LogEventLevel.Information)
+            else if (logEvent.Level < LogEventLevel.Warning)
             {
-                // Verbose, Debug, Warning and Fatal all end here as warnings.
                 PluginContext.Log.Info(message);
             }
             else
