@@ -2,7 +2,6 @@ using System;
 using Resto.Front.Api;
 using Serilog.Core;
 using Serilog.Events;
-using PluginContext = Resto.Front.Api.PluginContext;
 
 namespace Plugin.Extension.LogEventSinks
 {
