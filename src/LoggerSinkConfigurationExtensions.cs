@@ -1,5 +1,6 @@
 using System;
 using Plugin.Extension.LogEventSinks;
+using Serilog;
 using Serilog.Configuration;
 
 namespace Plugin.Extension
@@ -13,7 +14,7 @@ namespace Plugin.Extension
         /// <summary>
         /// A null format provider leaves message rendering to Serilog's default culture handling.
         /// </summary>
-        public static global::Serilog.LoggerConfiguration IikoSink(
+        public static LoggerConfiguration IikoSink(
             this LoggerSinkConfiguration loggerConfiguration,
             IFormatProvider formatProvider = null
         )
